@@ -280,6 +280,66 @@ namespace BrinoRel
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DCynoNoEvents_ErrorReadingFileEventHandler ErrorReadingFile;
+
+        public virtual extern event _DCynoNoEvents_ErrorWritingFileEventHandler ErrorWritingFile;
+
+        public virtual extern event _DCynoNoEvents_RulerClickedEventHandler RulerClicked;
+
+        public virtual extern event _DCynoNoEvents_ScrollBarClickedEventHandler ScrollBarClicked;
+
+        public virtual extern event _DCynoNoEvents_ModifiedEventHandler Modified;
+
+        public virtual extern event _DCynoNoEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DCynoNoEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DCynoNoEvents_ClickEventHandler Click;
+
+        public virtual extern event _DCynoNoEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DCynoNoEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DCynoNoEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DCynoNoEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DCynoNoEvents_SelectionChangedEventHandler SelectionChanged;
+
+        public virtual extern event _DCynoNoEvents_BeforeShapeAddedEventHandler BeforeShapeAdded;
+
+        public virtual extern event _DCynoNoEvents_ControlGotFocusEventHandler ControlGotFocus;
+
+        public virtual extern event _DCynoNoEvents_ControlLostFocusEventHandler ControlLostFocus;
+
+        public virtual extern event _DCynoNoEvents_ShapeClickedEventHandler ShapeClicked;
+
+        public virtual extern event _DCynoNoEvents_ScrollEventHandler Scroll;
+
+        public virtual extern event _DCynoNoEvents_ShapeAddedEventHandler ShapeAdded;
+
+        public virtual extern event _DCynoNoEvents_SelectionResizedEventHandler SelectionResized;
+
+        public virtual extern event _DCynoNoEvents_HyperlinkClickedEventHandler HyperlinkClicked;
+
+        public virtual extern event _DCynoNoEvents_NewPlainTextSizeEventHandler NewPlainTextSize;
+
+        public virtual extern event _DCynoNoEvents_ClientUndoEventHandler ClientUndo;
+
+        public virtual extern event _DCynoNoEvents_ClientRedoEventHandler ClientRedo;
+
+        public virtual extern event _DCynoNoEvents_ManagedObjectCopiedEventHandler ManagedObjectCopied;
+
+        public virtual extern event _DCynoNoEvents_ManagedObjectDeletedEventHandler ManagedObjectDeleted;
+
+        public virtual extern event _DCynoNoEvents_ManagedObjectPastedEventHandler ManagedObjectPasted;
+
+        public virtual extern event _DCynoNoEvents_ManagedObjectRestoredEventHandler ManagedObjectRestored;
+
+        public virtual extern event _DCynoNoEvents_ClientDefinedShapeDraggedEventHandler ClientDefinedShapeDragged;
+
+        public virtual extern event _DCynoNoEvents_ShapeStartedEventHandler ShapeStarted;
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -102,6 +102,41 @@ namespace BrinoRel
         void ShapeStarted();
     }
 
+    [ComEventInterface(typeof(_DCynoNoEvents), typeof(_DCynoNoEvents_EventProvider)), ComVisible(false)]
+    public interface _DCynoNoEvents_Event
+    {
+        event _DCynoNoEvents_ErrorReadingFileEventHandler ErrorReadingFile;
+        event _DCynoNoEvents_ErrorWritingFileEventHandler ErrorWritingFile;
+        event _DCynoNoEvents_RulerClickedEventHandler RulerClicked;
+        event _DCynoNoEvents_ScrollBarClickedEventHandler ScrollBarClicked;
+        event _DCynoNoEvents_ModifiedEventHandler Modified;
+        event _DCynoNoEvents_MouseUpEventHandler MouseUp;
+        event _DCynoNoEvents_KeyUpEventHandler KeyUp;
+        event _DCynoNoEvents_ClickEventHandler Click;
+        event _DCynoNoEvents_DblClickEventHandler DblClick;
+        event _DCynoNoEvents_KeyDownEventHandler KeyDown;
+        event _DCynoNoEvents_MouseDownEventHandler MouseDown;
+        event _DCynoNoEvents_MouseMoveEventHandler MouseMove;
+        event _DCynoNoEvents_SelectionChangedEventHandler SelectionChanged;
+        event _DCynoNoEvents_BeforeShapeAddedEventHandler BeforeShapeAdded;
+        event _DCynoNoEvents_ControlGotFocusEventHandler ControlGotFocus;
+        event _DCynoNoEvents_ControlLostFocusEventHandler ControlLostFocus;
+        event _DCynoNoEvents_ShapeClickedEventHandler ShapeClicked;
+        event _DCynoNoEvents_ScrollEventHandler Scroll;
+        event _DCynoNoEvents_ShapeAddedEventHandler ShapeAdded;
+        event _DCynoNoEvents_SelectionResizedEventHandler SelectionResized;
+        event _DCynoNoEvents_HyperlinkClickedEventHandler HyperlinkClicked;
+        event _DCynoNoEvents_NewPlainTextSizeEventHandler NewPlainTextSize;
+        event _DCynoNoEvents_ClientUndoEventHandler ClientUndo;
+        event _DCynoNoEvents_ClientRedoEventHandler ClientRedo;
+        event _DCynoNoEvents_ManagedObjectCopiedEventHandler ManagedObjectCopied;
+        event _DCynoNoEvents_ManagedObjectDeletedEventHandler ManagedObjectDeleted;
+        event _DCynoNoEvents_ManagedObjectPastedEventHandler ManagedObjectPasted;
+        event _DCynoNoEvents_ManagedObjectRestoredEventHandler ManagedObjectRestored;
+        event _DCynoNoEvents_ClientDefinedShapeDraggedEventHandler ClientDefinedShapeDragged;
+        event _DCynoNoEvents_ShapeStartedEventHandler ShapeStarted;
+    }
+
     /// <summary>
     /// Each delegate repeats the signature of the matching interface method, with ref parameters
     /// and marshalling attributes included, so a handler sees the same write-back behaviour. If one
