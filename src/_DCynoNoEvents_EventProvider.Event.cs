@@ -5,7 +5,7 @@ namespace BrinoRel {
         /// it unadvises every sink still in the list by its cookie, then releases the shared
         /// connection point. It lets no exception out.
         /// </summary>
-        public void Finalize() {
+        private void Cleanup() {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint != null)) {
@@ -24,6 +24,10 @@ namespace BrinoRel {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
+        }
+
+        ~_DCynoNoEvents_EventProvider() {
+            this.Cleanup();
         }
 
         event BrinoRel._DCynoNoEvents_ErrorReadingFileEventHandler BrinoRel._DCynoNoEvents_Event.ErrorReadingFile {

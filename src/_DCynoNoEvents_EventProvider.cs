@@ -1858,7 +1858,7 @@ namespace BrinoRel {
 
         public void Dispose() {
             // Dispose runs the finalizer's code directly instead of waiting for collection.
-            this.Finalize();
+            this.Cleanup();
             // SuppressFinalize removes the object from finalization, so the runtime does not run
             // the same cleanup a second time when it is collected.
             GC.SuppressFinalize(this);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using BrinoRel;
 using BrinoRel.Stubs;
@@ -104,6 +105,21 @@ public class EventTests
         RaiseShapeAdded();
         short keyCode = 1;
         control.Raise(sink => sink.KeyDown(ref keyCode, 0));
+        Assert.Empty(heard);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    void AdviseThroughAProviderNobodyKeeps() =>
+        ((_DCynoNoEvents_Event)Activator.CreateInstance(events.GetType(), control)).ShapeAdded += OnShapeAdded;
+
+    [Fact]
+    public void CollectingAProviderUnadvisesItsSinks()
+    {
+        AdviseThroughAProviderNobodyKeeps();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        RaiseShapeAdded();
         Assert.Empty(heard);
     }
 }
