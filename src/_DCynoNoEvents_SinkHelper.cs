@@ -77,36 +77,37 @@ namespace BrinoRel {
         public int m_dwCookie;
 
         /// <summary>
-        /// When no handler is set, the notification is dropped and c goes back to the control
-        /// unchanged. Otherwise whatever the handler writes into c is returned through the ref
-        /// parameter, so the control sees the host's answer. Turning c into a by-value parameter
-        /// would silently discard that answer.
+        /// When no handler is set, the notification is dropped and pbIgnore goes back to the
+        /// control unchanged. Otherwise whatever the handler writes into pbIgnore is returned
+        /// through the ref parameter, so the control sees the host's answer. Turning pbIgnore into
+        /// a by-value parameter would silently discard that answer.
         /// </summary>
-        public void ErrorReadingFile(string a, int b, ref bool c) {
+        public void ErrorReadingFile(string szErrorMsg, int lErrorCode, ref bool pbIgnore) {
             if ((this.m_ErrorReadingFileDelegate != null)) {
-                this.m_ErrorReadingFileDelegate(a, b, ref c);
+                this.m_ErrorReadingFileDelegate(szErrorMsg, lErrorCode, ref pbIgnore);
             }
         }
 
         /// <summary>
-        /// This passes c by ref in the same way as ErrorReadingFile, so the handler's write reaches
-        /// the control. If no handler is set, c comes back exactly as the control sent it.
+        /// This passes pbIgnore by ref in the same way as ErrorReadingFile, so the handler's write
+        /// reaches the control. If no handler is set, pbIgnore comes back exactly as the control
+        /// sent it.
         /// </summary>
-        public void ErrorWritingFile(string a, int b, ref bool c) {
+        public void ErrorWritingFile(string szErrorMsg, int lErrorCode, ref bool pbIgnore) {
             if ((this.m_ErrorWritingFileDelegate != null)) {
-                this.m_ErrorWritingFileDelegate(a, b, ref c);
+                this.m_ErrorWritingFileDelegate(szErrorMsg, lErrorCode, ref pbIgnore);
             }
         }
 
-        public void RulerClicked(short a, short b) {
+        public void RulerClicked(short nWhichRuler, short nButton) {
             if ((this.m_RulerClickedDelegate != null)) {
-                this.m_RulerClickedDelegate(a, b);
+                this.m_RulerClickedDelegate(nWhichRuler, nButton);
             }
         }
 
-        public void ScrollBarClicked(short a, short b) {
+        public void ScrollBarClicked(short nScrollBar, short nButton) {
             if ((this.m_ScrollBarClickedDelegate != null)) {
-                this.m_ScrollBarClickedDelegate(a, b);
+                this.m_ScrollBarClickedDelegate(nScrollBar, nButton);
             }
         }
 
@@ -120,19 +121,19 @@ namespace BrinoRel {
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
 
         /// <summary>
-        /// a is passed by ref, so a handler can replace the value the control receives back. With
-        /// no handler set, a is returned unchanged.
+        /// KeyCode is passed by ref, so a handler can replace the value the control receives back.
+        /// With no handler set, KeyCode is returned unchanged.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 
@@ -149,24 +150,24 @@ namespace BrinoRel {
         }
 
         /// <summary>
-        /// This works like KeyUp: a handler may overwrite a, and the new value flows back to the
-        /// control.
+        /// This works like KeyUp: a handler may overwrite KeyCode, and the new value flows back to
+        /// the control.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
 
@@ -180,39 +181,39 @@ namespace BrinoRel {
         /// Parameters are forwarded in the same order and with the same types as declared on the
         /// event interface. Reordering them here would pass values to the wrong handler arguments.
         /// </summary>
-        public void BeforeShapeAdded(bool a, int b) {
+        public void BeforeShapeAdded(bool fProgramatically, int lShapeID) {
             if ((this.m_BeforeShapeAddedDelegate != null)) {
-                this.m_BeforeShapeAddedDelegate(a, b);
+                this.m_BeforeShapeAddedDelegate(fProgramatically, lShapeID);
             }
         }
 
-        public void ControlGotFocus(int a) {
+        public void ControlGotFocus(int hWnd) {
             if ((this.m_ControlGotFocusDelegate != null)) {
-                this.m_ControlGotFocusDelegate(a);
+                this.m_ControlGotFocusDelegate(hWnd);
             }
         }
 
-        public void ControlLostFocus(int a) {
+        public void ControlLostFocus(int hWnd) {
             if ((this.m_ControlLostFocusDelegate != null)) {
-                this.m_ControlLostFocusDelegate(a);
+                this.m_ControlLostFocusDelegate(hWnd);
             }
         }
 
-        public void ShapeClicked(int a, short b, short c) {
+        public void ShapeClicked(int lShapeID, short nButton, short nMask) {
             if ((this.m_ShapeClickedDelegate != null)) {
-                this.m_ShapeClickedDelegate(a, b, c);
+                this.m_ShapeClickedDelegate(lShapeID, nButton, nMask);
             }
         }
 
-        public void Scroll(short a, int b, int c) {
+        public void Scroll(short nScrollBar, int lViewportX, int lViewportY) {
             if ((this.m_ScrollDelegate != null)) {
-                this.m_ScrollDelegate(a, b, c);
+                this.m_ScrollDelegate(nScrollBar, lViewportX, lViewportY);
             }
         }
 
-        public void ShapeAdded(bool a, int b) {
+        public void ShapeAdded(bool fProgramatically, int lShapeID) {
             if ((this.m_ShapeAddedDelegate != null)) {
-                this.m_ShapeAddedDelegate(a, b);
+                this.m_ShapeAddedDelegate(fProgramatically, lShapeID);
             }
         }
 
@@ -222,61 +223,61 @@ namespace BrinoRel {
             }
         }
 
-        public void HyperlinkClicked(int a, short b, short c) {
+        public void HyperlinkClicked(int lShapeID, short nButton, short nMask) {
             if ((this.m_HyperlinkClickedDelegate != null)) {
-                this.m_HyperlinkClickedDelegate(a, b, c);
+                this.m_HyperlinkClickedDelegate(lShapeID, nButton, nMask);
             }
         }
 
         /// <summary>
-        /// Only b is passed by ref, so only b can be changed by the handler. a is a plain input. If
-        /// no handler is set, b keeps the value the control supplied.
+        /// Only plSize is passed by ref, so only plSize can be changed by the handler. lObjID is a
+        /// plain input. If no handler is set, plSize keeps the value the control supplied.
         /// </summary>
-        public void NewPlainTextSize(int a, ref int b) {
+        public void NewPlainTextSize(int lObjID, ref int plSize) {
             if ((this.m_NewPlainTextSizeDelegate != null)) {
-                this.m_NewPlainTextSizeDelegate(a, ref b);
+                this.m_NewPlainTextSizeDelegate(lObjID, ref plSize);
             }
         }
 
-        public void ClientUndo(int a) {
+        public void ClientUndo(int lUndoID) {
             if ((this.m_ClientUndoDelegate != null)) {
-                this.m_ClientUndoDelegate(a);
+                this.m_ClientUndoDelegate(lUndoID);
             }
         }
 
-        public void ClientRedo(int a) {
+        public void ClientRedo(int lUndoID) {
             if ((this.m_ClientRedoDelegate != null)) {
-                this.m_ClientRedoDelegate(a);
+                this.m_ClientRedoDelegate(lUndoID);
             }
         }
 
-        public void ManagedObjectCopied(int a) {
+        public void ManagedObjectCopied(int lShapeID) {
             if ((this.m_ManagedObjectCopiedDelegate != null)) {
-                this.m_ManagedObjectCopiedDelegate(a);
+                this.m_ManagedObjectCopiedDelegate(lShapeID);
             }
         }
 
-        public void ManagedObjectDeleted(int a) {
+        public void ManagedObjectDeleted(int lShapeID) {
             if ((this.m_ManagedObjectDeletedDelegate != null)) {
-                this.m_ManagedObjectDeletedDelegate(a);
+                this.m_ManagedObjectDeletedDelegate(lShapeID);
             }
         }
 
-        public void ManagedObjectPasted(int a, int b) {
+        public void ManagedObjectPasted(int lOrigShapeID, int lNewShapeID) {
             if ((this.m_ManagedObjectPastedDelegate != null)) {
-                this.m_ManagedObjectPastedDelegate(a, b);
+                this.m_ManagedObjectPastedDelegate(lOrigShapeID, lNewShapeID);
             }
         }
 
-        public void ManagedObjectRestored(int a) {
+        public void ManagedObjectRestored(int lShapeID) {
             if ((this.m_ManagedObjectRestoredDelegate != null)) {
-                this.m_ManagedObjectRestoredDelegate(a);
+                this.m_ManagedObjectRestoredDelegate(lShapeID);
             }
         }
 
-        public void ClientDefinedShapeDragged(int a, int b, int c, int d) {
+        public void ClientDefinedShapeDragged(int l, int t, int r, int b) {
             if ((this.m_ClientDefinedShapeDraggedDelegate != null)) {
-                this.m_ClientDefinedShapeDraggedDelegate(a, b, c, d);
+                this.m_ClientDefinedShapeDraggedDelegate(l, t, r, b);
             }
         }
 
