@@ -26,12 +26,12 @@ namespace BrinoRel {
             // FindConnectionPoint takes the ID of the outgoing interface whose calls are wanted.
             // This one value selects the single connection point that serves every event in this
             // file.
-            System.Guid g = new System.Guid(new byte[] {111, 0x47, 10, 0x79, 0xc3, 20, 0x6f, 0x4c, 0xba, 7, 0x3e, 0xf3, 0xec, 0xb3, 0xad, 0xc9});
+            System.Guid g = typeof(_DCynoNoEvents).GUID;
             // The out parameter carries the result, and a failing HRESULT surfaces as an exception
             // here. In that case both fields stay null, and the calling add method fails before
             // any Advise.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A new list is made on each Init, so sinks from a released connection point never mix
             // with sinks advised on a new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
